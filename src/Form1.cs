@@ -505,6 +505,7 @@ namespace ResLoad_Notifier
 
         private void tmrWarning_Tick(object sender, EventArgs e)
         {
+            Reached = false;
             if (total)
             { // TOTAL CPU USAGE
                 if (more)

@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds the program (Release) and starts it with mono. The one start command.
+#
+# Stand-in for one piece of the Windows host: Windows always has the registry key
+# HKLM\SOFTWARE\Microsoft\Windows\CurrentVersion\Run that "Start with Windows" opens, while
+# Mono's file registry starts empty. So this points MONO_REGISTRY_PATH (unless it is set) at a
+# folder under $HOME and creates that key's folder there before the program starts.
+set -e
+root="$(cd "$(dirname "$0")/.." && pwd)"
+dotnet build "$root/src/Notifier.csproj" -c Release -nologo -v q
+export MONO_REGISTRY_PATH="${MONO_REGISTRY_PATH:-$HOME/.mono/machine-registry}"
+mkdir -p "$MONO_REGISTRY_PATH/LocalMachine/software/microsoft/windows/currentversion/run"
+exec mono "$root/src/bin/Release/net48/Notifier.exe" "$@"
