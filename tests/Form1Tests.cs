@@ -32,6 +32,8 @@ namespace Notifier.Tests
                 open.Dispose();
             if (own != null && !own.HasExited)
                 own.Kill();
+            if (ownName != null)
+                File.Delete(Path.Combine(Path.GetTempPath(), ownName));
         }
 
         // A copy of /bin/sleep under a unique name, so that only a process of the test's own is ended.
