@@ -252,7 +252,7 @@ namespace ResLoad_Notifier
                 // Only the first process with this name is shown. If none is found, or it has no
                 // main window, the call does nothing.
                 Process[] processlist = Process.GetProcessesByName(x);
-                hWnd = Convert.ToInt32(processlist[0].MainWindowHandle);
+                hWnd = processlist[0].MainWindowHandle.ToInt32();
                 ShowWindow(hWnd, 9);
                 ShowWindow(hWnd, 3);
                 ShowWindow(hWnd, 4);
@@ -749,9 +749,9 @@ namespace ResLoad_Notifier
             // above. A rate counter's first NextValue returns 0, so the first tick shows 0%.
             roundedmainvalue = (float)Math.Round((double)cpuMainCounter.NextValue(), 0);
             Label9.Text = roundedmainvalue.ToString() + "%";
-            // The per-process counter follows whichever list item is selected at each tick, so its
-            // readings track the current selection.
-            ProcessCounter.InstanceName = ListBox1.SelectedItem.ToString();
+            // The per-process counter follows whichever list item is selected at each tick, except
+            // while a per-process warning is armed: then it reads the process the warning was set for.
+            ProcessCounter.InstanceName = tmrWarning.Enabled && !total ? selectedprocess : ListBox1.SelectedItem.ToString();
         }
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -809,15 +809,18 @@ namespace ResLoad_Notifier
                     softwareKey.SetValue("Resload Notifier", Application.ExecutablePath.ToString());
                     softwareKey.Close();
                 }
+                else { softwareKey.Close(); }
                 runonstartup = true;
             }
             else
             {
                 if (softwareKey.GetValue("Resload Notifier") != null)
                 {
+                    softwareKey.Close();
                     softwareKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(keyName, true);
                     softwareKey.DeleteValue("Resload Notifier", false); softwareKey.Close();
                 }
+                else { softwareKey.Close(); }
                 runonstartup = false;
             }
         }

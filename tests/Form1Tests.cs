@@ -123,6 +123,14 @@ namespace Notifier.Tests
             Assert.Matches(@"^\d+%$", form.Label5.Text);
             Assert.Matches(@"^\d+%$", form.Label9.Text);
             Assert.Equal(form.ListBox1.SelectedItem, form.ProcessCounter.InstanceName);
+
+            // An armed per-process warning keeps reading its own process when another one is selected.
+            StartOwn();
+            form.RadioButton2.Checked = true;
+            form.cmdSet.PerformClick();
+            form.ListBox1.SelectedIndex = 0;
+            Raise("tmrCounter_Tick");
+            Assert.Equal(ownName, form.ProcessCounter.InstanceName);
         }
 
         [Fact]
@@ -327,6 +335,18 @@ namespace Notifier.Tests
             Raise("tmrSettings_Tick");
             form.SetWarning();
             Assert.Equal("CPU high", form.warningmessage);
+        }
+
+        [Fact]
+        public void ShowApplicationAfterWarningTakesTheProcessWindowHandle()
+        {
+            FieldInfo hWnd = typeof(Form1).GetField("hWnd", BindingFlags.Instance | BindingFlags.NonPublic);
+            hWnd.SetValue(form, -1);
+            ArmOwnProcess(1);
+            Raise("tmrWarning_Tick");
+
+            // Mono gives every process the handle 0; ShowWindow itself is missing here.
+            Assert.Equal(own.MainWindowHandle.ToInt32(), hWnd.GetValue(form));
         }
 
         [Fact]
