@@ -288,7 +288,7 @@ namespace ResLoad_Notifier
                 {
                     // Per-process % Processor Time is summed across all cores, so it can exceed
                     // 100 on multi-core machines.
-                    int pcounter = Convert.ToInt32((float)Math.Round((double)ProcessCounter.NextValue(), 0));
+                    int pcounter = Convert.ToInt32(Math.Round(ProcessCounter.NextValue(), 0));
 
                     if (more2)
                     {
@@ -435,7 +435,7 @@ namespace ResLoad_Notifier
             else
             {
 
-                float pcounter = (float)Math.Round((double)ProcessCounter.NextValue(), 0);
+                float pcounter = (float)Math.Round(ProcessCounter.NextValue(), 0);
 
                 if (more)
                 {
@@ -529,7 +529,7 @@ namespace ResLoad_Notifier
             {
                 try
                 {
-                    float pcounter = (float)Math.Round((double)ProcessCounter.NextValue(), 0);
+                    float pcounter = (float)Math.Round(ProcessCounter.NextValue(), 0);
 
                     if (more)
                     {
@@ -743,11 +743,11 @@ namespace ResLoad_Notifier
         {
             // Math.Round with 0 digits rounds halves to even. For example, 50.5 becomes 50, so a
             // "More than 50" warning does not count that sample.
-            roundedtotalvalue = (float)Math.Round((double)cpuTotalCounter.NextValue(), 0);
+            roundedtotalvalue = (float)Math.Round(cpuTotalCounter.NextValue(), 0);
             Label5.Text = roundedtotalvalue.ToString() + "%";
             // The main counter reads processor instance 0, one core, next to the _Total reading
             // above. A rate counter's first NextValue returns 0, so the first tick shows 0%.
-            roundedmainvalue = (float)Math.Round((double)cpuMainCounter.NextValue(), 0);
+            roundedmainvalue = (float)Math.Round(cpuMainCounter.NextValue(), 0);
             Label9.Text = roundedmainvalue.ToString() + "%";
             // The per-process counter follows whichever list item is selected at each tick, except
             // while a per-process warning is armed: then it reads the process the warning was set for.
